@@ -4,7 +4,7 @@ using Sexy;
 /// Slices the picture sheets for the 320x480 screen into single images. Each slice is a rectangle
 /// (x, y, width, height) in sheet pixels and is published through a static field of AtlasResources.
 /// </summary>
-internal class AtlasResources_320x480 : AtlasResources
+internal partial class AtlasResources_320x480 : AtlasResources
 {
   /// <summary>
   /// Cuts the sheet in Resources.IMAGE_PILE into 49 images and stores each one in its IMAGE_PILE_*

@@ -7,7 +7,7 @@ using AnimType = Sexy.AnimType;
 /// Atlas layout for the 480x800 screen. It overrides the unpack step of AtlasResources with
 /// rectangles measured for this resolution's atlas texture.
 /// </summary>
-class AtlasResources_480x800 : AtlasResources
+partial class AtlasResources_480x800 : AtlasResources
 {
     /// <summary>
     /// Replaces each named charred-zombie, boss, seed-chooser, crater, trophy and diamond image

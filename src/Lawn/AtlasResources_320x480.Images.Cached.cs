@@ -1,7 +1,5 @@
 using Sexy;
 
-namespace Lawn
-{
 	internal partial class AtlasResources_320x480 : AtlasResources
 	{
 		/// <summary>
@@ -234,4 +232,3 @@ namespace Lawn
 			AtlasResources.IMAGE_ZOMBIE_WORM = array[num++].mpImage;
 		}
 	}
-}

@@ -1,0 +1,6 @@
+namespace Sexy;
+
+public enum AnimType
+{
+    AnimType_None
+}

@@ -1,0 +1,8 @@
+namespace Sexy;
+
+public enum DrawStringJustification
+{
+    Left,
+    Right,
+    Center
+}

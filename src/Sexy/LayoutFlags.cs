@@ -1,0 +1,5 @@
+namespace Sexy;
+
+public enum LayoutFlags
+{
+}
