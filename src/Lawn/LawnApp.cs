@@ -1,4 +1,6 @@
 using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.IO;
 using FontStashSharp;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Content;
@@ -16,6 +18,10 @@ public class LawnApp : SexyAppBase
     /// </summary>
     public ConcurrentQueue<Texture2D> mTexturesToBePremultiplied = new ConcurrentQueue<Texture2D>();
     public AtlasResources mAtlasResources;
+    /// <summary>
+    /// The open dialogs, the top one last.
+    /// </summary>
+    public List<LawnDialog> mDialogs = new List<LawnDialog>();
     private readonly Game mGame;
     private FontSystem mFontSystem;
     private string mLayoutGroup;
@@ -36,6 +42,7 @@ public class LawnApp : SexyAppBase
     public void Init()
     {
         LoadLayout(mGame.GraphicsDevice.PresentationParameters.BackBufferWidth < 800);
+        AddDialog(new UpdateDialog(this, File.ReadAllText("Content/texts/UpdateNotice.txt"), Resources.FONT_BRIANNETOD12));
     }
 
     /// <summary>
@@ -60,7 +67,7 @@ public class LawnApp : SexyAppBase
         if (mFontSystem == null)
         {
             mFontSystem = new FontSystem();
-            mFontSystem.AddFont(System.IO.File.ReadAllBytes("Content/fonts/DroidSansFallbackFull.ttf"));
+            mFontSystem.AddFont(File.ReadAllBytes("Content/fonts/DroidSansFallbackFull.ttf"));
         }
         Resources.FONT_BRIANNETOD12 = new StashFont(mFontSystem.GetFont(Constants.InvertAndScale(12)));
         Resources.FONT_BRIANNETOD16 = new StashFont(mFontSystem.GetFont(Constants.InvertAndScale(16)));
@@ -103,10 +110,47 @@ public class LawnApp : SexyAppBase
         }
         if (theMouseState.ScrollWheelValue != mLastMouseState.ScrollWheelValue)
             mWidgetManager.MouseWheel(theMouseState.ScrollWheelValue - mLastMouseState.ScrollWheelValue);
+        if (theKeyboardState.IsKeyDown(Keys.Escape) && !mLastKeyboardState.IsKeyDown(Keys.Escape))
+            BackButtonPress();
         mLastMouseState = theMouseState;
         mLastKeyboardState = theKeyboardState;
 
         mWidgetManager.UpdateFrame();
+    }
+
+    /// <summary>
+    /// Shows the dialog in the middle of the screen, on top, with the focus.
+    /// </summary>
+    public void AddDialog(LawnDialog theDialog)
+    {
+        theDialog.Resize((mScreenScales.mVirtualWidth - theDialog.mWidth) / 2, (mScreenScales.mVirtualHeight - theDialog.mHeight) / 2, theDialog.mWidth, theDialog.mHeight);
+        mDialogs.Add(theDialog);
+        mWidgetManager.AddWidget(theDialog);
+        mWidgetManager.SetFocus(theDialog);
+    }
+
+    /// <summary>
+    /// Closes the top dialog with this id; the focus goes to the dialog under it.
+    /// </summary>
+    public void KillDialog(int theId)
+    {
+        LawnDialog aDialog = mDialogs.FindLast(d => d.mId == theId);
+        if (aDialog == null)
+            return;
+        mDialogs.Remove(aDialog);
+        mWidgetManager.RemoveWidget(aDialog);
+        SafeDeleteWidget(aDialog);
+        mWidgetManager.SetFocus(mDialogs.Count > 0 ? mDialogs[^1] : null);
+    }
+
+    /// <summary>
+    /// The back button (Escape) is offered to the top dialog, which is closed if it does not take
+    /// it.
+    /// </summary>
+    public void BackButtonPress()
+    {
+        if (mDialogs.Count > 0 && !mDialogs[^1].BackButtonPress())
+            KillDialog(mDialogs[^1].mId);
     }
 
     /// <summary>

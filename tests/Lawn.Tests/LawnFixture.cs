@@ -120,6 +120,15 @@ public sealed class LawnFixture : IDisposable
     }
 
     /// <summary>
+    /// A press and release at one place, through the WidgetManager. Call on the game's thread.
+    /// </summary>
+    public void Click(int theX, int theY)
+    {
+        App.mWidgetManager.MouseDown(theX, theY, 1);
+        App.mWidgetManager.MouseUp(theX, theY, 1);
+    }
+
+    /// <summary>
     /// Draws one frame of the running program into a render target and returns its pixels, row by
     /// row. Call on the game's thread.
     /// </summary>
