@@ -197,7 +197,7 @@ public class ComicSelector : LawnDialog
         private static Image GetSeedPacketImage(SeedType seedType)
         {
             
-            Image image = Resources.IMAGE_SEEDPACKETS;
+            Image image = AtlasResources.IMAGE_SEEDPACKETS;
             TRect celRect = image.GetCelRect((int)seedType);
             // Crops the lower half of the packet cel, for example a cel 100 tall gives a 50-high
             // image starting at y + 50.

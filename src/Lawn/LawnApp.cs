@@ -24,7 +24,6 @@ public class LawnApp : SexyAppBase
     public List<LawnDialog> mDialogs = new List<LawnDialog>();
     private readonly Game mGame;
     private FontSystem mFontSystem;
-    private string mLayoutGroup;
     private MouseState mLastMouseState;
     private KeyboardState mLastKeyboardState;
 
@@ -55,19 +54,20 @@ public class LawnApp : SexyAppBase
         mScreenScales.Init(aParameters.BackBufferWidth, aParameters.BackBufferHeight, Constants.BOARD_WIDTH, Constants.BOARD_HEIGHT);
         mWidgetManager.Resize(0, 0, Constants.BOARD_WIDTH, Constants.BOARD_HEIGHT);
 
-        if (mLayoutGroup != null)
-            mResourceManager.UnloadBackground(mLayoutGroup);
-        mLayoutGroup = Constants.ImageSubPath.Trim('/');
-        mResourceManager.LoadResources(mLayoutGroup);
+        string aLayoutGroup = Constants.ImageSubPath.Trim('/');
+        mResourceManager.LoadResources(aLayoutGroup);
         // Each image of the group is a Resources sheet, or an AtlasResources image that no Unpack
         // method cuts.
-        foreach (string aId in mResourceManager.GetGroupImageIds(mLayoutGroup))
+        foreach (string aId in mResourceManager.GetGroupImageIds(aLayoutGroup))
             (typeof(Resources).GetField(aId) ?? typeof(AtlasResources).GetField(aId)).SetValue(null, mResourceManager.GetImageThrow(aId));
 
         if (mFontSystem == null)
         {
+            // The first font draws the Chinese texts; it has no Latin letters or digits, which come
+            // from the second.
             mFontSystem = new FontSystem();
             mFontSystem.AddFont(File.ReadAllBytes("Content/fonts/DroidSansFallbackFull.ttf"));
+            mFontSystem.AddFont(File.ReadAllBytes("Content/fonts/DejaVuSans.ttf"));
         }
         Resources.FONT_BRIANNETOD12 = new StashFont(mFontSystem.GetFont(Constants.InvertAndScale(12)));
         Resources.FONT_BRIANNETOD16 = new StashFont(mFontSystem.GetFont(Constants.InvertAndScale(16)));
@@ -116,6 +116,18 @@ public class LawnApp : SexyAppBase
         mLastKeyboardState = theKeyboardState;
 
         mWidgetManager.UpdateFrame();
+    }
+
+    /// <summary>
+    /// Loads a comic's thumbnail group and makes its images findable through
+    /// AtlasResources.GetAtlasIdByStringId.
+    /// </summary>
+    public void DelayLoadComicThumbnailsResource(string theGroup)
+    {
+        if (!TodCommon.TodLoadResources(theGroup))
+            return;
+        foreach (string aId in mResourceManager.GetGroupImageIds(theGroup))
+            AtlasResources.AddImage(aId, mResourceManager.GetImageThrow(aId));
     }
 
     /// <summary>

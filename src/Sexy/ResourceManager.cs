@@ -13,7 +13,7 @@ public class ResourceManager
 {
     private readonly GraphicsDevice mDevice;
     private readonly Dictionary<string, Image> mImages = new Dictionary<string, Image>();
-    private readonly Dictionary<string, List<string>> mLoadedGroups = new Dictionary<string, List<string>>();
+    private readonly Dictionary<string, Dictionary<string, Image>> mLoadedGroups = new Dictionary<string, Dictionary<string, Image>>();
 
     public ResourceManager(GraphicsDevice theDevice)
     {
@@ -21,26 +21,28 @@ public class ResourceManager
     }
 
     /// <summary>
-    /// False when there is no such group.
+    /// Makes the group's images the ones their ids give, loading them first if they are not yet;
+    /// false when there is no such group.
     /// </summary>
     public bool LoadResources(string theGroup)
     {
-        if (mLoadedGroups.ContainsKey(theGroup))
-            return true;
-        string aFolder = Path.Combine("Content", "images", theGroup);
-        if (!Directory.Exists(aFolder))
-            return false;
-        List<string> aIds = new List<string>();
-        foreach (string aFile in Directory.GetFiles(aFolder, "*.png"))
+        if (!mLoadedGroups.TryGetValue(theGroup, out Dictionary<string, Image> aGroupImages))
         {
-            Texture2D aTexture;
-            using (Stream aStream = File.OpenRead(aFile))
-                aTexture = PremultiplyTexture(Texture2D.FromStream(mDevice, aStream));
-            string aId = Path.GetFileNameWithoutExtension(aFile);
-            mImages[aId] = new Image(aTexture, 0, 0, aTexture.Width, aTexture.Height);
-            aIds.Add(aId);
+            string aFolder = Path.Combine("Content", "images", theGroup);
+            if (!Directory.Exists(aFolder))
+                return false;
+            aGroupImages = new Dictionary<string, Image>();
+            foreach (string aFile in Directory.GetFiles(aFolder, "*.png"))
+            {
+                Texture2D aTexture;
+                using (Stream aStream = File.OpenRead(aFile))
+                    aTexture = PremultiplyTexture(Texture2D.FromStream(mDevice, aStream));
+                aGroupImages[Path.GetFileNameWithoutExtension(aFile)] = new Image(aTexture, 0, 0, aTexture.Width, aTexture.Height);
+            }
+            mLoadedGroups[theGroup] = aGroupImages;
         }
-        mLoadedGroups[theGroup] = aIds;
+        foreach (KeyValuePair<string, Image> aPair in aGroupImages)
+            mImages[aPair.Key] = aPair.Value;
         return true;
     }
 
@@ -54,19 +56,20 @@ public class ResourceManager
     /// <summary>
     /// The ids of a loaded group's images.
     /// </summary>
-    public IReadOnlyList<string> GetGroupImageIds(string theGroup)
+    public IEnumerable<string> GetGroupImageIds(string theGroup)
     {
-        return mLoadedGroups[theGroup];
+        return mLoadedGroups[theGroup].Keys;
     }
 
     public void UnloadBackground(string theGroup)
     {
-        if (!mLoadedGroups.Remove(theGroup, out List<string> aIds))
+        if (!mLoadedGroups.Remove(theGroup, out Dictionary<string, Image> aGroupImages))
             return;
-        foreach (string aId in aIds)
+        foreach (KeyValuePair<string, Image> aPair in aGroupImages)
         {
-            mImages[aId].Texture.Dispose();
-            mImages.Remove(aId);
+            aPair.Value.Texture.Dispose();
+            if (mImages.GetValueOrDefault(aPair.Key) == aPair.Value)
+                mImages.Remove(aPair.Key);
         }
     }
 

@@ -1,0 +1,6 @@
+namespace Lawn;
+
+public interface AlmanacListener
+{
+    void BackFromAlmanac();
+}
