@@ -139,7 +139,7 @@ public class TachieWidget : Widget
 		// Left and right margins span from the virtual screen edges to the image edges, covering
 		// width beyond BOARD_WIDTH.
 		g.FillRect((Constants.BOARD_WIDTH - GlobalStaticVars.gSexyAppBase.mScreenScales.mVirtualWidth) / 2, 0, -(Constants.BOARD_WIDTH - GlobalStaticVars.gSexyAppBase.mScreenScales.mVirtualWidth) / 2 + (int)mTransX, mHeight);
-		g.FillRect((int)Math.Ceiling(Constants.BOARD_WIDTH - mTransX), 0, -(Constants.BOARD_WIDTH - GlobalStaticVars.gSexyAppBase.mScreenScales.mVirtualWidth) / 2 - (int)mTransX, mHeight);
+		g.FillRect((int)Math.Ceiling(Constants.BOARD_WIDTH - mTransX), 0, -(Constants.BOARD_WIDTH - GlobalStaticVars.gSexyAppBase.mScreenScales.mVirtualWidth) / 2 + (int)mTransX, mHeight);
 
 		if (prevIndex != -1)
 		{

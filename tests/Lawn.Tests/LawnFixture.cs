@@ -120,6 +120,18 @@ public sealed class LawnFixture : IDisposable
     }
 
     /// <summary>
+    /// An image of one colour. Call on the game's thread.
+    /// </summary>
+    public Image SolidImage(int theWidth, int theHeight, Color theColor)
+    {
+        Texture2D aTexture = new Texture2D(Device, theWidth, theHeight);
+        Color[] aPixels = new Color[theWidth * theHeight];
+        System.Array.Fill(aPixels, theColor);
+        aTexture.SetData(aPixels);
+        return new Image(aTexture, 0, 0, theWidth, theHeight);
+    }
+
+    /// <summary>
     /// A press and release at one place, through the WidgetManager. Call on the game's thread.
     /// </summary>
     public void Click(int theX, int theY)
