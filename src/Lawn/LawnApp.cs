@@ -35,12 +35,14 @@ public class LawnApp : SexyAppBase
         mContentManager = theGame.Content;
         mResourceManager = new ResourceManager(theGame.GraphicsDevice);
         mScreenScales = new ScreenScales();
+        mSoundManager = new XNASoundManager();
         mWidgetManager = new WidgetManager(0, 0);
     }
 
     public void Init()
     {
         LoadLayout(mGame.GraphicsDevice.PresentationParameters.BackBufferWidth < 800);
+        PlantVoice.Initialize();
         AddDialog(new UpdateDialog(this, File.ReadAllText("Content/texts/UpdateNotice.txt"), Resources.FONT_BRIANNETOD12));
     }
 

@@ -125,6 +125,7 @@ public static class PlantVoice
     static SoundEffect LoadSound(Stream stream)
     {
         int samples, sampleRate, channels;
+        var dataBuffer = new short[1_048_576];
         using (var reader = new VorbisReader(stream, true))
         {
             channels = reader.Channels;
@@ -132,7 +133,6 @@ public static class PlantVoice
             // Reads about one second of interleaved samples per call, e.g. 88200 floats for 44100
             // Hz stereo.
             var buffer = new float[channels * sampleRate];
-            var dataBuffer = new short[1_048_576];
             int read;
             int total = 0;
             if (!Vector.IsHardwareAccelerated)
