@@ -12,6 +12,7 @@ namespace Lawn;
 
 public class LawnApp : SexyAppBase
 {
+    public PlayerInfo mPlayerInfo;
     public ContentManager mContentManager;
     /// <summary>
     /// Textures loaded off the main thread; the next frame premultiplies them.
@@ -43,6 +44,7 @@ public class LawnApp : SexyAppBase
     {
         LoadLayout(mGame.GraphicsDevice.PresentationParameters.BackBufferWidth < 800);
         PlantVoice.Initialize();
+        LoadPlayerInfo();
         AddDialog(new UpdateDialog(this, File.ReadAllText("Content/texts/UpdateNotice.txt"), Resources.FONT_BRIANNETOD12));
     }
 
@@ -88,6 +90,21 @@ public class LawnApp : SexyAppBase
         mAtlasResources.UnpackMiniGamesAtlasImages();
         mAtlasResources.UnpackCachedAtlasImages();
         mAtlasResources.UnpackGoodiesAtlasImages();
+    }
+
+    /// <summary>
+    /// Loads the saved profile; one that cannot be read gives way to a new profile.
+    /// </summary>
+    public void LoadPlayerInfo()
+    {
+        try
+        {
+            mPlayerInfo = PlayerInfo.LoadDetails();
+        }
+        catch (SyncGameException<PlayerInfo>)
+        {
+            mPlayerInfo = new PlayerInfo();
+        }
     }
 
     /// <summary>

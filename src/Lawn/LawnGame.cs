@@ -47,6 +47,12 @@ public class LawnGame : Game
         base.Draw(gameTime);
     }
 
+    protected override void OnExiting(object sender, ExitingEventArgs args)
+    {
+        mApp.mPlayerInfo.SaveDetails();
+        base.OnExiting(sender, args);
+    }
+
     public static void Main()
     {
         // The code reads Content/... through File and Path, relative to the working directory.
