@@ -43,6 +43,7 @@ public class LawnApp : SexyAppBase
     public void Init()
     {
         LoadLayout(mGame.GraphicsDevice.PresentationParameters.BackBufferWidth < 800);
+        DiscreteResources.UnpackAtlases();
         PlantVoice.Initialize();
         LoadPlayerInfo();
         AddDialog(new UpdateDialog(this, File.ReadAllText("Content/texts/UpdateNotice.txt"), Resources.FONT_BRIANNETOD12));
