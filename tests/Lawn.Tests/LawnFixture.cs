@@ -68,7 +68,22 @@ public sealed class LawnFixture : IDisposable
         if (aError != null)
             throw aError;
         mGame = aGame;
+        // The first frame takes the system mouse's place; after it, the mouse is the tests'.
+        Step();
+        // Each test starts on an empty screen.
+        StartDialogs = Run(() => App.mDialogs.ToArray());
+        Run(() =>
+        {
+            foreach (LawnDialog aDialog in StartDialogs)
+                App.KillDialog(aDialog.mId);
+        });
+        Step();
     }
+
+    /// <summary>
+    /// The dialogs that the start showed.
+    /// </summary>
+    public readonly LawnDialog[] StartDialogs;
 
     public LawnApp App => mGame.mApp;
 

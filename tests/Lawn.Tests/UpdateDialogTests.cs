@@ -44,7 +44,7 @@ public class UpdateDialogTests
     [Fact]
     public void TheStartShowsTheNoticeAndOkClosesIt()
     {
-        mFixture.Run(() => Assert.Contains(mFixture.App.mDialogs, d => d is UpdateDialog));
+        Assert.IsType<UpdateDialog>(Assert.Single(mFixture.StartDialogs));
         UpdateDialog aDialog = mFixture.Run(() => ShowDialog(ShortText));
         mFixture.Step();
         mFixture.Run(() =>

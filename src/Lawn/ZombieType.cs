@@ -1,0 +1,37 @@
+namespace Lawn;
+
+public enum ZombieType
+{
+    Normal,
+    Flag,
+    TrafficCone,
+    Polevaulter,
+    Pail,
+    Newspaper,
+    Door,
+    Football,
+    Dancer,
+    BackupDancer,
+    DuckyTube,
+    Snorkel,
+    Zamboni,
+    Bobsled,
+    DolphinRider,
+    JackInTheBox,
+    Balloon,
+    Digger,
+    Pogo,
+    Yeti,
+    Bungee,
+    Ladder,
+    Catapult,
+    Gargantuar,
+    Imp,
+    Boss,
+    RedeyeGargantuar,
+    RobotTitan,
+    RedeyeRobotTitan,
+    Monk,
+    FootballPremium,
+    Ninja
+}
