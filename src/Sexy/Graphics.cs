@@ -141,11 +141,10 @@ public class Graphics
     }
 
     /// <summary>
-    /// Takes the scissor test off and begins the batch again after EndFrame.
+    /// Begins the batch again after EndFrame; it draws without the scissor test.
     /// </summary>
     public void EndHardwareClip()
     {
-        GraphicsDevice.RasterizerState = RasterizerState.CullNone;
         PrepareBatch();
     }
 
@@ -159,7 +158,7 @@ public class Graphics
         BeginBatch(aBlendState);
     }
 
-    private Color XnaColor(SexyColor theColor)
+    private static Color XnaColor(SexyColor theColor)
     {
         return new Color(theColor.R, theColor.G, theColor.B, theColor.A);
     }
