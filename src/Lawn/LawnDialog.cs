@@ -8,7 +8,6 @@ namespace Lawn;
 /// </summary>
 public class LawnDialog : Widget, ButtonListener
 {
-    public const int BUTTONS_NONE = 0;
     public const int BUTTONS_FOOTER = 3;
     public const int ID_FOOTER = 1000;
 

@@ -36,7 +36,7 @@ public class ResourceManager
             {
                 Texture2D aTexture;
                 using (Stream aStream = File.OpenRead(aFile))
-                    aTexture = PremultiplyTexture(Texture2D.FromStream(mDevice, aStream));
+                    aTexture = Texture2D.FromStream(mDevice, aStream, DefaultColorProcessors.PremultiplyAlpha);
                 aGroupImages[Path.GetFileNameWithoutExtension(aFile)] = new Image(aTexture, 0, 0, aTexture.Width, aTexture.Height);
             }
             mLoadedGroups[theGroup] = aGroupImages;
