@@ -174,6 +174,7 @@ public class ComicSelector : LawnDialog
                     GenerateComicPages(info.mLoadGroupPrefix, info.mPageCount),
                     GenerateComicPages(info.mImagePrefix, info.mPageCount),
                     LoadComicThumbnails(info.mComicId), info.mPageCount);
+                comicReader.mOwnedThumbnailLoadGroup = info.mLoadGroupPrefix;
                 comicReader.Resize(0, 0, Constants.BackBufferSize.Y, Constants.BackBufferSize.X);
                 AddWidget(comicReader);
                 BringToFront(comicReader);

@@ -169,28 +169,33 @@ public class ComicTests
         CloseSelector(aSelector);
     }
 
+    /// <summary>
+    /// Shows the toolbar and drags the progress bar to its end: while it is held, the last page's
+    /// thumbnail, scaled to 160 high, is drawn beside the page.
+    /// </summary>
+    private CGPoint DragToTheLastThumbnail(ComicReaderWidget theReader)
+    {
+        mFixture.Run(() => mFixture.Click(400, 300));
+        mFixture.Step(20);
+        return mFixture.Run(() =>
+        {
+            Assert.Contains(theReader.mProgressBar, theReader.mWidgets);
+            CGPoint aBar = theReader.mProgressBar.GetAbsPos();
+            Manager.MouseDown((int)aBar.X + 20, (int)aBar.Y + 20, 1);
+            Manager.MouseMove((int)aBar.X + theReader.mProgressBar.mWidth - 5, (int)aBar.Y + 20);
+            Color[] aPixels = mFixture.DrawFrame();
+            Assert.Equal(new Color(205, 220, 235), mFixture.PixelAt(aPixels, 740, 300));
+            Manager.MouseUp((int)aBar.X + theReader.mProgressBar.mWidth - 5, (int)aBar.Y + 20, 1);
+            return aBar;
+        });
+    }
+
     [Fact]
     public void TheProgressBarShowsTheThumbnailUnderItAndJumpsOnRelease()
     {
         ComicSelector aSelector = OpenSelector();
         ComicReaderWidget aReader = OpenComic(aSelector, Comics.CartoonJalapeno);
-        mFixture.Run(() => mFixture.Click(400, 300));
-        mFixture.Step(20);
-        CGPoint aBar = mFixture.Run(() =>
-        {
-            Assert.Contains(aReader.mProgressBar, aReader.mWidgets);
-            return aReader.mProgressBar.GetAbsPos();
-        });
-        Assert.Equal(480 - 78, aBar.Y);
-        mFixture.Run(() =>
-        {
-            Manager.MouseDown((int)aBar.X + 20, (int)aBar.Y + 20, 1);
-            Manager.MouseMove((int)aBar.X + aReader.mProgressBar.mWidth - 5, (int)aBar.Y + 20);
-            // The last page's thumbnail, scaled to 160 high, beside the page.
-            Color[] aPixels = mFixture.DrawFrame();
-            Assert.Equal(new Color(205, 220, 235), mFixture.PixelAt(aPixels, 740, 300));
-        });
-        mFixture.Run(() => Manager.MouseUp((int)aBar.X + aReader.mProgressBar.mWidth - 5, (int)aBar.Y + 20, 1));
+        Assert.Equal(480 - 78, DragToTheLastThumbnail(aReader).Y);
         Assert.Equal(19, Page(aReader));
         Assert.Equal(new[] { "DelayLoad_Cartoon_Jalapeno19", "DelayLoad_Cartoon_Jalapeno20" }, LoadedPages(aReader));
         Assert.False(IsLoaded("IMAGE_CARTOON_JALAPENO1"));
@@ -219,7 +224,7 @@ public class ComicTests
     public void TheReadersCloseButtonWorksOnlyWithTheToolbarAndUnloadsThePages()
     {
         ComicSelector aSelector = OpenSelector();
-        ComicReaderWidget aReader = OpenComic(aSelector, Comics.CartoonCattail);
+        ComicReaderWidget aReader = OpenComic(aSelector, Comics.CartoonSunflower);
         mFixture.Run(() => mFixture.Click(aReader.mCloseButton.mX + 5, aReader.mCloseButton.mY + 5));
         mFixture.Step(20);
         mFixture.Run(() =>
@@ -235,7 +240,11 @@ public class ComicTests
             Assert.Same(aSelector, Manager.mFocusWidget);
             Assert.Empty(aReader.mLastLoadedImageGroups);
         });
-        Assert.False(IsLoaded("IMAGE_CARTOON_CATTAIL1"));
+        Assert.False(IsLoaded("IMAGE_CARTOON_SUNFLOWER1"));
+        Assert.False(IsLoaded("IMAGE_THUMBNAIL_CARTOON_SUNFLOWER1"));
+
+        // Opened again, the comic loads its thumbnails again and draws them.
+        DragToTheLastThumbnail(OpenComic(aSelector, Comics.CartoonSunflower));
         CloseSelector(aSelector);
     }
 
