@@ -55,9 +55,8 @@ public partial class ComicReaderWidget
         public void SetPageNumber(int num)
         {
             int prevPageNumber = GetPageNumber();
-            // Pages map evenly onto 0..1. With 5 pages, page 2 maps to 0.5. With a single page the
-            // division is 0/0.
-            mProgressBarPosition = num / (float)(mPageCount - 1);
+            // Pages map evenly onto 0..1. With 5 pages, page 2 maps to 0.5. A single page sits at 0.
+            mProgressBarPosition = mPageCount > 1 ? num / (float)(mPageCount - 1) : 0;
             if (prevPageNumber != num)
                 PageChanged.Invoke(num);
         }

@@ -244,7 +244,7 @@ public partial class ComicReaderWidget : Widget
 
     public override void MouseUp(int x, int y, int theBtnNum, int theClickCount)
     {
-        if (mPageNumberRect.Contains(x, y))
+        if (mPageNumberRect.Contains(x, y) && !mIsDragging)
             return;
         // The close button only responds while the toolbar is shown; while the toolbar is hidden,
         // a tap on it just toggles the toolbar.

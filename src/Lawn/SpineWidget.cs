@@ -150,9 +150,10 @@ namespace Lawn
             // batches do not interleave.
             g.EndFrame();
             
-            // The scissor rectangle is the widget bounds cut by the current clip, then scaled to
-            // back-buffer pixels.
-            TRect clipRect = new TRect(mX, mY, mWidth, mHeight);
+            // The scissor rectangle is the widget's absolute bounds cut by the current clip, then
+            // scaled to back-buffer pixels.
+            CGPoint myPos = GetAbsPos();
+            TRect clipRect = new TRect((int)myPos.X, (int)myPos.Y, mWidth, mHeight);
             var rect = clipRect.Intersection(g.GetClipRect());
             GlobalStaticVars.gSexyAppBase.mScreenScales.Scale(ref rect);
             graphicsDevice.ScissorRectangle = rect;

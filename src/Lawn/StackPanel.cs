@@ -60,19 +60,19 @@ namespace Lawn
         }
 
         /// <summary>
-        /// Vertical: height is the sum and width the widest child; horizontal is the reverse. Max
-        /// throws on an empty child list, so this must not run with no children.
+        /// Vertical: height is the sum and width the widest child; horizontal is the reverse. With
+        /// no children both are 0.
         /// </summary>
         public void RefreshSize()
         {
             if (mIsVertical)
             {
                 mHeight = mWidgets.Select(c => c.mHeight).Sum();
-                mWidth = mWidgets.Select(c => c.mWidth).Max();
+                mWidth = mWidgets.Select(c => c.mWidth).DefaultIfEmpty().Max();
             }
             else
             {
-                mHeight = mWidgets.Select(c => c.mHeight).Max();
+                mHeight = mWidgets.Select(c => c.mHeight).DefaultIfEmpty().Max();
                 mWidth = mWidgets.Select(c => c.mWidth).Sum();
             }
         }

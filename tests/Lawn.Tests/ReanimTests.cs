@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -77,14 +78,25 @@ public class ReanimTests
     }
 
     [Theory]
-    [InlineData("reanim/Scale0", 10f, -20f)]
-    [InlineData("reanim/Scale1", 15f, -30f)]
-    [InlineData("reanim/ScaleFromPC", 8f, -16f)]
-    public void ADefinitionHoldsItsXmlWithPositionsScaledByItsMode(string theName, float theX, float theY)
+    [InlineData("reanim/Scale0", 10f, -20f, "")]
+    [InlineData("reanim/Scale1", 15f, -30f, "de-DE")]
+    [InlineData("reanim/ScaleFromPC", 8f, -16f, "")]
+    public void ADefinitionHoldsItsXmlWithPositionsScaledByItsMode(string theName, float theX, float theY, string theCulture)
     {
         mFixture.Run(() =>
         {
-            ReanimatorDefinition aDefinition = mFixture.App.mContentManager.Load<ReanimatorDefinition>(theName);
+            // The files' dotted fractions read the same under a culture whose decimal mark is a comma.
+            CultureInfo aCulture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo(theCulture);
+            ReanimatorDefinition aDefinition;
+            try
+            {
+                aDefinition = mFixture.App.mContentManager.Load<ReanimatorDefinition>(theName);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = aCulture;
+            }
             Assert.Equal(12f, aDefinition.mFPS);
             Assert.Equal(new[] { "anim_idle", "head" }, aDefinition.mTracks.Select(t => t.mName));
             Assert.Equal(new[] { 2, 1 }, aDefinition.mTracks.Select(t => t.mTransformCount));

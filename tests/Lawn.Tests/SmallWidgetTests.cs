@@ -69,6 +69,9 @@ public class SmallWidgetTests
             Assert.Equal(theIsVertical ? new[] { (0, 0), (0, 20), (0, 50) } : new[] { (0, 0), (50, 0), (130, 0) }, aPanel.mWidgets.Select(w => (w.mX, w.mY)));
             aPanel.RemoveWidget(aPanel.mWidgets[1]);
             Assert.Equal(theIsVertical ? (60, 30) : (110, 20), (aPanel.mWidth, aPanel.mHeight));
+            aPanel.RemoveWidget(aPanel.mWidgets[1]);
+            aPanel.RemoveWidget(aPanel.mWidgets[0]);
+            Assert.Equal((0, 0), (aPanel.mWidth, aPanel.mHeight));
             Manager.RemoveWidget(aPanel);
         });
     }

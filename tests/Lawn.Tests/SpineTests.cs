@@ -95,6 +95,18 @@ public class SpineTests
             // Cut by the screen, which is the widget's clip.
             Assert.Equal(new Rectangle(700, 400, 100, 80), aAfter.mScissor);
             Assert.Equal(new Color(255, 0, 0), mFixture.PixelAt(aPixels, 710, 410));
+
+            // Inside a parent away from the origin, the scissor is still at the widget's absolute place.
+            Widget aParent = new Widget();
+            aParent.Resize(600, 300, 200, 180);
+            aParent.AddWidget(aWidget);
+            aParent.AddWidget(aAfter);
+            aWidget.Resize(100, 100, 200, 150);
+            aAfter.Resize(100, 100, 50, 50);
+            mFixture.App.mWidgetManager.AddWidget(aParent);
+            mFixture.DrawFrame();
+            mFixture.App.mWidgetManager.RemoveWidget(aParent);
+            Assert.Equal(new Rectangle(700, 400, 100, 80), aAfter.mScissor);
         });
     }
 

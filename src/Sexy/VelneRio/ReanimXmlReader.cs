@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
@@ -48,7 +49,7 @@ namespace Sexy.VelneRio
             // makes int.Parse throw.
             ReanimScaleType doScale = doScaleEl == null ? ReanimScaleType.ScaleFromPC : (ReanimScaleType)int.Parse(doScaleEl);
             // fps is required: without it Element returns null and reading Value throws.
-            reanimDefinition.mFPS = float.Parse(doc.Root.Element("fps").Value);
+            reanimDefinition.mFPS = float.Parse(doc.Root.Element("fps").Value, CultureInfo.InvariantCulture);
 
             IEnumerable<XElement> tracks = doc.Root.Elements("track");
             // The count is cast to short, so more than 32767 tracks would wrap.
@@ -119,19 +120,19 @@ namespace Sexy.VelneRio
 
             // TryParse returns false for a null or missing element, so an absent key takes the
             // fallback value instead of the zero it writes.
-            transform.mAlpha = float.TryParse(input.Element("a")?.Value, out transform.mAlpha) ? transform.mAlpha : previous.mAlpha;
-            transform.mFrame = float.TryParse(input.Element("f")?.Value, out transform.mFrame) ? transform.mFrame : previous.mFrame;
-            transform.mScaleX = float.TryParse(input.Element("sx")?.Value, out transform.mScaleX) ? transform.mScaleX : previous.mScaleX;
-            transform.mScaleY = float.TryParse(input.Element("sy")?.Value, out transform.mScaleY) ? transform.mScaleY : previous.mScaleY;
-            transform.mSkewX = float.TryParse(input.Element("kx")?.Value, out transform.mSkewX) ? transform.mSkewX : previous.mSkewX;
-            transform.mSkewY = float.TryParse(input.Element("ky")?.Value, out transform.mSkewY) ? transform.mSkewY : previous.mSkewY;
+            transform.mAlpha = float.TryParse(input.Element("a")?.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out transform.mAlpha) ? transform.mAlpha : previous.mAlpha;
+            transform.mFrame = float.TryParse(input.Element("f")?.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out transform.mFrame) ? transform.mFrame : previous.mFrame;
+            transform.mScaleX = float.TryParse(input.Element("sx")?.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out transform.mScaleX) ? transform.mScaleX : previous.mScaleX;
+            transform.mScaleY = float.TryParse(input.Element("sy")?.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out transform.mScaleY) ? transform.mScaleY : previous.mScaleY;
+            transform.mSkewX = float.TryParse(input.Element("kx")?.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out transform.mSkewX) ? transform.mSkewX : previous.mSkewX;
+            transform.mSkewY = float.TryParse(input.Element("ky")?.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out transform.mSkewY) ? transform.mSkewY : previous.mSkewY;
 
             float mTransX = ReanimatorXnaHelpers.DEFAULT_FIELD_PLACEHOLDER;
             float mTransY = ReanimatorXnaHelpers.DEFAULT_FIELD_PLACEHOLDER;
             // On failure TryParse leaves these at 0, not the placeholder; the fallback below then
             // replaces them.
-            bool retU = float.TryParse(input.Element("x")?.Value, out mTransX);
-            bool retV = float.TryParse(input.Element("y")?.Value, out mTransY);
+            bool retU = float.TryParse(input.Element("x")?.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out mTransX);
+            bool retV = float.TryParse(input.Element("y")?.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out mTransY);
 
             // Scaling applies only to coordinates that parsed; a placeholder value is kept
             // unscaled so it still compares equal to the sentinel.
