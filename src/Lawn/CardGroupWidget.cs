@@ -32,7 +32,7 @@ namespace Lawn
         /// Hit-tests only the x coordinate against each group's column; clicking the selected group
         /// again clears the selection.
         /// </summary>
-        public override void MouseUp(int x, int y, int theBtnNum)
+        public override void MouseUp(int x, int y, int theClickCount)
         {
             for (int i = 1; i <= mCols; i++)
             {
@@ -92,8 +92,8 @@ namespace Lawn
                     // Deconstruct turns an imitater card back into the Imitater seed type plus the
                     // seed it copies.
                     var (seedType, imitaterType) = cardGroup.mCardInfo[j];
-                    int cardPositionInGroup2 = GetCardPositionInGroup(j, cardCount);
-                    SeedPacket.DrawSmallSeedPacket(g, cardGroupX, cardPositionInGroup2, seedType, imitaterType, 0f, 255, false, false, true, false);
+                    int cardPositionInGroup = GetCardPositionInGroup(j, cardCount);
+                    SeedPacket.DrawSmallSeedPacket(g, cardGroupX, cardPositionInGroup, seedType, imitaterType, 0f, 255, false, false, true, false);
                 }
             }
 

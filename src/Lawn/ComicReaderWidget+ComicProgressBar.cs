@@ -27,7 +27,7 @@ public partial class ComicReaderWidget
             LawnCommon.DrawImageBox(g, new TRect((int)ProgressInPixel, 0, SELECTOR_SIZE.mX, SELECTOR_SIZE.mY), AtlasResources.IMAGE_ALMANAC_CLAY_TABLET);
         }
 
-        public override void MouseDown(int x, int y, int theMagicCode)
+        public override void MouseDown(int x, int y, int theClickCount)
         {
             ProgressInPixel = x - SELECTOR_SIZE.mX/2;
         }
@@ -38,9 +38,9 @@ public partial class ComicReaderWidget
             ProgressInPixel = x - SELECTOR_SIZE.mX/2;
         }
 
-        public override void MouseUp(int x, int y, int theMagicCode)
+        public override void MouseUp(int x, int y, int theClickCount)
         {
-            base.MouseUp(x, y, theMagicCode);
+            base.MouseUp(x, y, theClickCount);
             SyncSelector();
             // PageChanged may fire twice here, once inside SyncSelector and once directly;
             // SwitchPage ignores the repeat because the page is already current.

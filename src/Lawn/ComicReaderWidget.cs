@@ -61,9 +61,9 @@ public partial class ComicReaderWidget : Widget
     /// in as the percent goes 0 to 1.
     /// </summary>
     private float ToolbarStickOutPercent { get => _toolbarStickOutPercent; set {
-            bool veutUpdate = value != _toolbarStickOutPercent;
+            bool needsUpdate = value != _toolbarStickOutPercent;
             _toolbarStickOutPercent = value;
-            if (veutUpdate)
+            if (needsUpdate)
             {
                 ResizeProgressBar();
                 mCloseButton.Resize(mWidth - Constants.Almanac_CloseButtonRect.mWidth - PAGE_APPEAR_EASING_TICKS, (int)((PAGE_APPEAR_EASING_TICKS + Constants.Almanac_CloseButtonRect.mHeight) * _toolbarStickOutPercent) - Constants.Almanac_CloseButtonRect.mHeight, Constants.Almanac_CloseButtonRect.mWidth, Constants.Almanac_CloseButtonRect.mHeight);
@@ -515,23 +515,23 @@ public partial class ComicReaderWidget : Widget
     /// The cache is keyed by load group, so pages that share a group also share one cache entry.
     /// </summary>
     public Dictionary<string, Image> mLastLoadedImageGroups = new();
-    public Image TryLoadPage(string mLoadGroup, string mImageName)
+    public Image TryLoadPage(string theLoadGroup, string theImageName)
     {
-        if (mLastLoadedImageGroups.ContainsKey(mLoadGroup))
-            return mLastLoadedImageGroups[mLoadGroup];
-        if (TodCommon.TodLoadResources(mLoadGroup))
+        if (mLastLoadedImageGroups.ContainsKey(theLoadGroup))
+            return mLastLoadedImageGroups[theLoadGroup];
+        if (TodCommon.TodLoadResources(theLoadGroup))
         {
-            mLastLoadedImageGroups[mLoadGroup] = GlobalStaticVars.gSexyAppBase.mResourceManager.GetImageThrow(mImageName);
-            return mLastLoadedImageGroups[mLoadGroup];
+            mLastLoadedImageGroups[theLoadGroup] = GlobalStaticVars.gSexyAppBase.mResourceManager.GetImageThrow(theImageName);
+            return mLastLoadedImageGroups[theLoadGroup];
         }
         return null;
     }
-    public void UnloadPage(string mLoadGroup)
+    public void UnloadPage(string theLoadGroup)
     {
-        if (mLastLoadedImageGroups.ContainsKey(mLoadGroup))
+        if (mLastLoadedImageGroups.ContainsKey(theLoadGroup))
         {
-            GlobalStaticVars.gLawnApp.mResourceManager.UnloadBackground(mLoadGroup);
-            mLastLoadedImageGroups.Remove(mLoadGroup);
+            GlobalStaticVars.gLawnApp.mResourceManager.UnloadBackground(theLoadGroup);
+            mLastLoadedImageGroups.Remove(theLoadGroup);
         }
     }
 }

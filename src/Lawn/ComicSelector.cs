@@ -51,7 +51,7 @@ public class ComicSelector : LawnDialog
 
         // Button ids are 2000 plus the Comics value, and Draw, UpdateUIPosition and MouseUp
         // recover the comic from the id, so ids must stay in step with the enum.
-        mComicButtons = new GameButton[14];
+        mComicButtons = new GameButton[(int)Comics.ComicsCount];
         // Assumes the Comics values run from CartoonJalapeno upward with no gaps and that each one
         // has an entry in ComicImportData.mComics; a missing entry throws KeyNotFoundException.
         for (var i = Comics.CartoonJalapeno; (int)i < mComicButtons.Length; ++i)

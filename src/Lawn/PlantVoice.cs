@@ -53,7 +53,7 @@ public static class PlantVoice
         // Regular voices outside the cached seed range play nothing instead of indexing out of
         // range.
         if (seedType < 0 || seedType >= (SeedType)cachedSoundEffects.GetLength(0)) return;
-        if (cachedSoundEffects[(int)seedType, (int)purpose] is uint soundId2) soundId = soundId2;
+        if (cachedSoundEffects[(int)seedType, (int)purpose] is uint regularSoundId) soundId = regularSoundId;
         else
         {
             soundId = Prepare(seedType, purpose);
@@ -182,7 +182,7 @@ public static class PlantVoice
                     // Process the remaining elements.
 #pragma warning disable S127
                     for (int i = read - remain; i < read; i++)
-#pragma warning disable S127
+#pragma warning restore S127
                     {
                         // write 16 Bit PCM sample data.
                         dataBuffer[total + i] = (short)(32767f * buffer[i]);

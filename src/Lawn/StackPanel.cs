@@ -40,18 +40,18 @@ namespace Lawn
             int x = 0;
             if (mIsVertical)
             {
-                foreach (Widget t in mWidgets)
+                foreach (Widget child in mWidgets)
                 {
-                    t.Resize(x, y, t.mWidth, t.mHeight);
-                    y += t.mHeight;
+                    child.Resize(x, y, child.mWidth, child.mHeight);
+                    y += child.mHeight;
                 }
             }
             else
             {
-                foreach (Widget t2 in mWidgets)
+                foreach (Widget child in mWidgets)
                 {
-                    t2.Resize(x, y, t2.mWidth, t2.mHeight);
-                    x += t2.mWidth;
+                    child.Resize(x, y, child.mWidth, child.mHeight);
+                    x += child.mWidth;
                 }
             }
 

@@ -39,9 +39,9 @@ public class TachieWidget : Widget
 	public bool mIsSlidingOut = false;
 	public int mSlideOutCounter = 0;
 
-	public TachieWidget(Image mImage)
+	public TachieWidget(Image theImage)
 	{
-		mImages = new Image[] { mImage };
+		mImages = new Image[] { theImage };
 	}
 
 	public TachieWidget(params Image[] images)
@@ -124,17 +124,17 @@ public class TachieWidget : Widget
 	public override void DrawOverlay(Graphics g)
 	{
 		// Fade-out factor over 30 frames after a click; scales every colour and alpha below.
-		float mColor = TodCommon.TodAnimateCurveFloat(0, 30, mSlideOutCounter, 1f, 0f, TodCurves.EaseOut);
-        g.SetColor(new Color(mColor, mColor, mColor, mColor));
+		float fadeOut = TodCommon.TodAnimateCurveFloat(0, 30, mSlideOutCounter, 1f, 0f, TodCurves.EaseOut);
+        g.SetColor(new Color(fadeOut, fadeOut, fadeOut, fadeOut));
         g.SetColorizeImages(true);
 
 		// Crossfade weight: 0 when a page switch starts (counter 20) rising to 1 as the counter
 		// reaches 0.
-		float prevColor = TodCommon.TodAnimateCurveFloat(20, 0, mSlideInCounter, 0f, 1f, TodCurves.EaseIn);
+		float newPageWeight = TodCommon.TodAnimateCurveFloat(20, 0, mSlideInCounter, 0f, 1f, TodCurves.EaseIn);
 
 		// During a crossfade the margins stay fully dark; otherwise they fade in with the first
 		// page.
-		g.SetColor(new Color(0, 0, 0, prevIndex != -1 ? mColor : mColor * prevColor));
+		g.SetColor(new Color(0, 0, 0, prevIndex != -1 ? fadeOut : fadeOut * newPageWeight));
 
 		// Left and right margins span from the virtual screen edges to the image edges, covering
 		// width beyond BOARD_WIDTH.
@@ -146,17 +146,17 @@ public class TachieWidget : Widget
 			g.mScaleX = mPrevScale;
             g.mScaleY = mPrevScale;
 
-			float f = 1 - prevColor;
+			float prevPageWeight = 1 - newPageWeight;
 
-			g.SetColor(new Color(f * mColor, f * mColor, f * mColor, mColor));
+			g.SetColor(new Color(prevPageWeight * fadeOut, prevPageWeight * fadeOut, prevPageWeight * fadeOut, fadeOut));
 			g.DrawImage(mImages[prevIndex], mPrevTransX, 0);
-			// The new page is added on top of the fading old one, so the two weights f and
-			// prevColor sum to full brightness.
+			// The new page is added on top of the fading old one, so the two weights
+			// prevPageWeight and newPageWeight sum to full brightness.
 			g.SetDrawMode(Graphics.DrawMode.DRAWMODE_ADDITIVE);
 		}
 		g.mScaleX = mScale;
         g.mScaleY = mScale;
-		g.SetColor(new Color(prevColor * mColor, prevColor * mColor, prevColor * mColor, prevColor * mColor));
+		g.SetColor(new Color(newPageWeight * fadeOut, newPageWeight * fadeOut, newPageWeight * fadeOut, newPageWeight * fadeOut));
         g.DrawImage(Image, mTransX, 0);
 
 		g.SetDrawMode(Graphics.DrawMode.DRAWMODE_NORMAL);

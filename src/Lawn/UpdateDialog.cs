@@ -15,8 +15,8 @@ namespace Lawn
             // the atlas texture.
             RichTextDefaults.ImageResolver = p =>
             {
-                var image1 = AtlasResources.GetImageInAtlasById(AtlasResources.GetAtlasIdByStringId(p));
-                return new TextureFragment(image1.Texture,new Rectangle(image1.mS,image1.mT,image1.mWidth,image1.mHeight));
+                var image = AtlasResources.GetImageInAtlasById(AtlasResources.GetAtlasIdByStringId(p));
+                return new TextureFragment(image.Texture,new Rectangle(image.mS,image.mT,image.mWidth,image.mHeight));
             };
         }
         private readonly RichTextLayout _richTextLayout = new RichTextLayout
@@ -32,16 +32,16 @@ namespace Lawn
             int width = 700;
             // Text width is the fixed 700-pixel dialog width minus both sets of insets on each
             // side.
-            int num = width - mContentInsets.mLeft - mContentInsets.mRight - mBackgroundInsets.mLeft - mBackgroundInsets.mRight;
-            _richTextLayout.Width = num;
-            int num2 = this.mHeaderFont.GetHeight() + mSpaceAfterHeader;
-            int num3 = (int)Constants.InvertAndScale(80f);
-            int height = this._richTextLayout.Size.Y;
+            int textWidth = width - mContentInsets.mLeft - mContentInsets.mRight - mBackgroundInsets.mLeft - mBackgroundInsets.mRight;
+            _richTextLayout.Width = textWidth;
+            int headerHeight = mHeaderFont.GetHeight() + mSpaceAfterHeader;
+            int buttonAreaHeight = (int)Constants.InvertAndScale(80f);
+            int textHeight = _richTextLayout.Size.Y;
             // Height is header, measured text, 80 scaled pixels for the button area, and the top
             // and bottom content insets.
-            int height2 = num2 + height + num3 + mContentInsets.mTop + mContentInsets.mBottom;
+            int dialogHeight = headerHeight + textHeight + buttonAreaHeight + mContentInsets.mTop + mContentInsets.mBottom;
 
-            Resize(mX, mY, width, height2);
+            Resize(mX, mY, width, dialogHeight);
         }
 
         public override void Draw(Graphics g)

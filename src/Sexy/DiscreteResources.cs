@@ -60,13 +60,13 @@ namespace Sexy
 
                 foreach (var frameData in framesData)
                 {
-                    var obj = (JProperty)frameData;
-                    var getValue = obj.Value;
-                    string filename = obj.Name;
-                    int x = getValue["frame"]["x"].Value<int>();
-                    int y = getValue["frame"]["y"].Value<int>();
-                    int width = getValue["frame"]["w"].Value<int>();
-                    int height = getValue["frame"]["h"].Value<int>();
+                    var frame = (JProperty)frameData;
+                    var frameValue = frame.Value;
+                    string filename = frame.Name;
+                    int x = frameValue["frame"]["x"].Value<int>();
+                    int y = frameValue["frame"]["y"].Value<int>();
+                    int width = frameValue["frame"]["w"].Value<int>();
+                    int height = frameValue["frame"]["h"].Value<int>();
                     
                     // Only frames named *.png are registered; a later sheet with the same name
                     // overwrites an earlier one.

@@ -127,36 +127,36 @@ namespace Sexy.VelneRio
             transform.mSkewX = float.TryParse(input.Element("kx")?.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out transform.mSkewX) ? transform.mSkewX : previous.mSkewX;
             transform.mSkewY = float.TryParse(input.Element("ky")?.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out transform.mSkewY) ? transform.mSkewY : previous.mSkewY;
 
-            float mTransX = ReanimatorXnaHelpers.DEFAULT_FIELD_PLACEHOLDER;
-            float mTransY = ReanimatorXnaHelpers.DEFAULT_FIELD_PLACEHOLDER;
+            float transX = ReanimatorXnaHelpers.DEFAULT_FIELD_PLACEHOLDER;
+            float transY = ReanimatorXnaHelpers.DEFAULT_FIELD_PLACEHOLDER;
             // On failure TryParse leaves these at 0, not the placeholder; the fallback below then
             // replaces them.
-            bool retU = float.TryParse(input.Element("x")?.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out mTransX);
-            bool retV = float.TryParse(input.Element("y")?.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out mTransY);
+            bool parsedX = float.TryParse(input.Element("x")?.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out transX);
+            bool parsedY = float.TryParse(input.Element("y")?.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out transY);
 
             // Scaling applies only to coordinates that parsed; a placeholder value is kept
             // unscaled so it still compares equal to the sentinel.
             if (doScale == ReanimScaleType.InvertAndScale)
             {
-                transform.mTransX = mTransX == ReanimatorXnaHelpers.DEFAULT_FIELD_PLACEHOLDER ? mTransX : Constants.InvertAndScale(mTransX);
-                transform.mTransY = mTransY == ReanimatorXnaHelpers.DEFAULT_FIELD_PLACEHOLDER ? mTransY : Constants.InvertAndScale(mTransY);
+                transform.mTransX = transX == ReanimatorXnaHelpers.DEFAULT_FIELD_PLACEHOLDER ? transX : Constants.InvertAndScale(transX);
+                transform.mTransY = transY == ReanimatorXnaHelpers.DEFAULT_FIELD_PLACEHOLDER ? transY : Constants.InvertAndScale(transY);
             }
             else if (doScale == ReanimScaleType.ScaleFromPC)
             {
                 // ScaleFromPC multiplies by Constants.S, e.g. with S = 0.5 an x of 200 becomes
                 // 100.
-                transform.mTransX = mTransX == ReanimatorXnaHelpers.DEFAULT_FIELD_PLACEHOLDER ? mTransX : Constants.S * mTransX;
-                transform.mTransY = mTransY == ReanimatorXnaHelpers.DEFAULT_FIELD_PLACEHOLDER ? mTransY : Constants.S * mTransY;
+                transform.mTransX = transX == ReanimatorXnaHelpers.DEFAULT_FIELD_PLACEHOLDER ? transX : Constants.S * transX;
+                transform.mTransY = transY == ReanimatorXnaHelpers.DEFAULT_FIELD_PLACEHOLDER ? transY : Constants.S * transY;
             }
             else
             {
-                transform.mTransX = mTransX;
-                transform.mTransY = mTransY;
+                transform.mTransX = transX;
+                transform.mTransY = transY;
             }
 
             // When unable to parse the values just use the default value...
-            if (!retU) transform.mTransX = previous.mTransX;
-            if (!retV) transform.mTransY = previous.mTransY;
+            if (!parsedX) transform.mTransX = previous.mTransX;
+            if (!parsedY) transform.mTransY = previous.mTransY;
 
             previous = transform;
         }
