@@ -12,7 +12,7 @@ partial class AtlasResources_480x800 : AtlasResources
 		// row count and a column count. Most neighbours sit 2 pixels apart: IMAGE_SEEDPACKETS
 		// spans x 1 to 324, and the next column starts at 1 + 324 + 2 = 327. New entries should
 		// keep that gap, and no rectangle may overlap another.
-		UNPACK_INFO[] allPeas = new UNPACK_INFO[] {
+		UNPACK_INFO[] unpackInfo = new UNPACK_INFO[] {
 		new UNPACK_INFO(AtlasResources.IMAGE_SEEDPACKETS, 1, 1, 324, 689, 13, 4, AnimType.AnimType_None, 0, 0, 0),
 		new UNPACK_INFO(AtlasResources.IMAGE_SOD3ROW, 327, 1, 617, 284, 1, 1, AnimType.AnimType_None, 0, 0, 0),
 		new UNPACK_INFO(AtlasResources.IMAGE_STORE_SPEECHBUBBLE, 327, 287, 435, 267, 1, 1, AnimType.AnimType_None, 0, 0, 0),
@@ -57,58 +57,57 @@ partial class AtlasResources_480x800 : AtlasResources
 		// Every image is cut from the one IMAGE_SEEDATLAS sheet. The frame grid is copied onto the
 		// image so later drawing can pick one cell out of it. An empty table simply skips this
 		// loop.
-		int size = allPeas.Length;
-		for (int i = 0; i < size; i++)
+		for (int i = 0; i < unpackInfo.Length; i++)
 		{
-			allPeas[i].mpImage = new Image(Resources.IMAGE_SEEDATLAS, allPeas[i].mX, allPeas[i].mY, allPeas[i].mWidth, allPeas[i].mHeight);
-			allPeas[i].mpImage.mNumRows = allPeas[i].mRows;
-			allPeas[i].mpImage.mNumCols = allPeas[i].mCols;
+			unpackInfo[i].mpImage = new Image(Resources.IMAGE_SEEDATLAS, unpackInfo[i].mX, unpackInfo[i].mY, unpackInfo[i].mWidth, unpackInfo[i].mHeight);
+			unpackInfo[i].mpImage.mNumRows = unpackInfo[i].mRows;
+			unpackInfo[i].mpImage.mNumCols = unpackInfo[i].mCols;
 		}
-		// Each slot is filled by position in allPeas, not by name, so these assignments must stay
+		// Each slot is filled by position in unpackInfo, not by name, so these assignments must stay
 		// in the same order as the table above. Inserting or reordering a table entry without
 		// moving its assignment to match hands every later slot the wrong picture, and nothing
 		// here reports it.
 		int next = 0;
-		AtlasResources.IMAGE_SEEDPACKETS = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_SOD3ROW = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_STORE_SPEECHBUBBLE = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_SOD1ROW = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_FLAGMETER = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_STORE_NEXTBUTTONDISABLED = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_STORE_PACKETUPGRADE = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_REANIM_SELECTORSCREEN_LEAVES = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_CHALLENGE_WINDOW = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_CHALLENGE_WINDOW_HIGHLIGHT = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_CHALLENGE_BLANK = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_WALLNUT_BOWLINGSTRIPE = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_STORE_FIRSTAIDWALLNUTICON = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_DAN_SUNBANK = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_STORE_PREVBUTTONDISABLED = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_SELECTORSCREEN_LEVELNUMBERS = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_FLAGMETERPARTS = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_SEEDPACKET_CRATER = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_SEEDPACKET_SHUFFLE = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_SEEDPACKET_SUN = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_SEEDPACKET_DIAMOND = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_SEEDPACKET_ZOMBIEQUARIUM = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_SEEDPACKET_TROPHY = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_REANIM_WOODSIGN3 = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_SHOVEL = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_SHOVELBANK = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_MINIGAME_TROPHY = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_STORE_SPEECHBUBBLE_TIP = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_ICON_RAKE = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_TINY_SHOVEL = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_STORE_PRICETAG = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_ICON_POOLCLEANER = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_REANIM_WOODSIGN2 = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_ICON_ROOFCLEANER = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_LOCK = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_SEEDPACKETS_GRAY_TAB = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_SEEDPACKETS_GREEN_TAB = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_SEEDPACKETS_PURPLE_TAB = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_GRAD_LEFT_TO_RIGHT = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_GRAD_TOP_TO_BOTTOM = allPeas[next].mpImage; next++;
+		AtlasResources.IMAGE_SEEDPACKETS = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_SOD3ROW = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_STORE_SPEECHBUBBLE = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_SOD1ROW = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_FLAGMETER = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_STORE_NEXTBUTTONDISABLED = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_STORE_PACKETUPGRADE = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_REANIM_SELECTORSCREEN_LEAVES = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_CHALLENGE_WINDOW = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_CHALLENGE_WINDOW_HIGHLIGHT = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_CHALLENGE_BLANK = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_WALLNUT_BOWLINGSTRIPE = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_STORE_FIRSTAIDWALLNUTICON = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_DAN_SUNBANK = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_STORE_PREVBUTTONDISABLED = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_SELECTORSCREEN_LEVELNUMBERS = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_FLAGMETERPARTS = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_SEEDPACKET_CRATER = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_SEEDPACKET_SHUFFLE = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_SEEDPACKET_SUN = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_SEEDPACKET_DIAMOND = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_SEEDPACKET_ZOMBIEQUARIUM = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_SEEDPACKET_TROPHY = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_REANIM_WOODSIGN3 = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_SHOVEL = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_SHOVELBANK = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_MINIGAME_TROPHY = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_STORE_SPEECHBUBBLE_TIP = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_ICON_RAKE = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_TINY_SHOVEL = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_STORE_PRICETAG = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_ICON_POOLCLEANER = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_REANIM_WOODSIGN2 = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_ICON_ROOFCLEANER = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_LOCK = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_SEEDPACKETS_GRAY_TAB = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_SEEDPACKETS_GREEN_TAB = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_SEEDPACKETS_PURPLE_TAB = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_GRAD_LEFT_TO_RIGHT = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_GRAD_TOP_TO_BOTTOM = unpackInfo[next].mpImage; next++;
 	}
 
 	/// <summary>
@@ -120,7 +119,7 @@ partial class AtlasResources_480x800 : AtlasResources
 		// These are ten equal 280x205 tiles, three to a row. Unlike the seed sheet, they sit edge
 		// to edge with no gap: x runs 1, 281, 561 and y runs 1, 206, 411, 616. A resized tile
 		// therefore shifts every tile after it.
-		UNPACK_INFO[] allPeas =
+		UNPACK_INFO[] unpackInfo =
 		{
 			new UNPACK_INFO(AtlasResources.IMAGE_QUICKPLAY_BACKGROUND1_THUMB, 1, 1, 280, 205, 1, 1, AnimType.AnimType_None, 0, 0, 0),
 			new UNPACK_INFO(AtlasResources.IMAGE_QUICKPLAY_BACKGROUND2_THUMB, 281, 1, 280, 205, 1, 1, AnimType.AnimType_None, 0, 0, 0),
@@ -135,27 +134,26 @@ partial class AtlasResources_480x800 : AtlasResources
 		};
 
 		// All quick-play thumbnails are cut from IMAGE_QUICKPLAY, each as a single 1x1 frame.
-		int size = allPeas.Length;
-		for (int i = 0; i < size; i++)
+		for (int i = 0; i < unpackInfo.Length; i++)
 		{
-			allPeas[i].mpImage = new Image(Resources.IMAGE_QUICKPLAY, allPeas[i].mX, allPeas[i].mY, allPeas[i].mWidth, allPeas[i].mHeight);
-			allPeas[i].mpImage.mNumRows = allPeas[i].mRows;
-			allPeas[i].mpImage.mNumCols = allPeas[i].mCols;
+			unpackInfo[i].mpImage = new Image(Resources.IMAGE_QUICKPLAY, unpackInfo[i].mX, unpackInfo[i].mY, unpackInfo[i].mWidth, unpackInfo[i].mHeight);
+			unpackInfo[i].mpImage.mNumRows = unpackInfo[i].mRows;
+			unpackInfo[i].mpImage.mNumCols = unpackInfo[i].mCols;
 		}
 
 		// The assignment order must match the table order above, for the same reason as on the
 		// seed sheet.
 		int next = 0;
-		AtlasResources.IMAGE_QUICKPLAY_BACKGROUND1_THUMB = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_QUICKPLAY_BACKGROUND2_THUMB = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_QUICKPLAY_BACKGROUND3_THUMB = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_QUICKPLAY_BACKGROUND4_THUMB = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_QUICKPLAY_BACKGROUND5_THUMB = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_QUICKPLAY_LITTLE_TROUBLE = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_QUICKPLAY_BOWLING = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_QUICKPLAY_VASES = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_QUICKPLAY_WACK = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_QUICKPLAY_ZOMBOSS = allPeas[next].mpImage; next++;
+		AtlasResources.IMAGE_QUICKPLAY_BACKGROUND1_THUMB = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_QUICKPLAY_BACKGROUND2_THUMB = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_QUICKPLAY_BACKGROUND3_THUMB = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_QUICKPLAY_BACKGROUND4_THUMB = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_QUICKPLAY_BACKGROUND5_THUMB = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_QUICKPLAY_LITTLE_TROUBLE = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_QUICKPLAY_BOWLING = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_QUICKPLAY_VASES = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_QUICKPLAY_WACK = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_QUICKPLAY_ZOMBOSS = unpackInfo[next].mpImage; next++;
 	}
 
 	/// <summary>
@@ -167,7 +165,7 @@ partial class AtlasResources_480x800 : AtlasResources
 		// The loading sheet keeps the 2-pixel gap. IMAGE_REANIM_SPROUT_BODY starts at x 485 = 1 +
 		// 482 + 2, just right of IMAGE_LOADBAR_DIRT, and the smaller pieces are packed into the
 		// space beside and below the two bars.
-		UNPACK_INFO[] allPeas =
+		UNPACK_INFO[] unpackInfo =
 		{
 			new UNPACK_INFO(AtlasResources.IMAGE_LOADBAR_DIRT, 1, 1, 482, 80, 1, 1, AnimType.AnimType_None, 0, 0, 0),
 			new UNPACK_INFO(AtlasResources.IMAGE_LOADBAR_GRASS, 1, 83, 471, 50, 1, 1, AnimType.AnimType_None, 0, 0, 0),
@@ -182,27 +180,26 @@ partial class AtlasResources_480x800 : AtlasResources
 		};
 
 		// All loading pieces are cut from IMAGE_LOADING, each as a single frame.
-		int size = allPeas.Length;
-		for (int i = 0; i < size; i++)
+		for (int i = 0; i < unpackInfo.Length; i++)
 		{
-			allPeas[i].mpImage = new Image(Resources.IMAGE_LOADING, allPeas[i].mX, allPeas[i].mY, allPeas[i].mWidth, allPeas[i].mHeight);
-			allPeas[i].mpImage.mNumRows = allPeas[i].mRows;
-			allPeas[i].mpImage.mNumCols = allPeas[i].mCols;
+			unpackInfo[i].mpImage = new Image(Resources.IMAGE_LOADING, unpackInfo[i].mX, unpackInfo[i].mY, unpackInfo[i].mWidth, unpackInfo[i].mHeight);
+			unpackInfo[i].mpImage.mNumRows = unpackInfo[i].mRows;
+			unpackInfo[i].mpImage.mNumCols = unpackInfo[i].mCols;
 		}
 
 		// The assignment order must match the table order above. Here the table is not sorted by
 		// size or position, so SPROUT_BODY at index 5 and ROCK1 at index 9 must stay exactly where
 		// they are.
 		int next = 0;
-		AtlasResources.IMAGE_LOADBAR_DIRT = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_LOADBAR_GRASS = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_REANIM_LOAD_SODROLLCAP = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_REANIM_LOAD_ZOMBIE_HEAD = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_REANIM_LOAD_ZOMBIE_HAIR = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_REANIM_SPROUT_BODY = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_REANIM_LOAD_ZOMBIE_JAW = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_REANIM_LOAD_POTATOMINE_ROCK3 = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_REANIM_SPROUT_PETAL = allPeas[next].mpImage; next++;
-		AtlasResources.IMAGE_REANIM_LOAD_POTATOMINE_ROCK1 = allPeas[next].mpImage; next++;
+		AtlasResources.IMAGE_LOADBAR_DIRT = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_LOADBAR_GRASS = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_REANIM_LOAD_SODROLLCAP = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_REANIM_LOAD_ZOMBIE_HEAD = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_REANIM_LOAD_ZOMBIE_HAIR = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_REANIM_SPROUT_BODY = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_REANIM_LOAD_ZOMBIE_JAW = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_REANIM_LOAD_POTATOMINE_ROCK3 = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_REANIM_SPROUT_PETAL = unpackInfo[next].mpImage; next++;
+		AtlasResources.IMAGE_REANIM_LOAD_POTATOMINE_ROCK1 = unpackInfo[next].mpImage; next++;
 	}
 }
