@@ -24,7 +24,7 @@ namespace Lawn
             VerticalSpacing = 4
         };
         public UpdateDialog(LawnApp theApp,string richTextContent,Font font)
-            : base(theApp, null, 64, false, "植物娘大战僵尸 更新公告", string.Empty, "[BUTTON_OK]", 3)
+            : base(theApp, null, 64, false, "植物娘大战僵尸 更新公告", string.Empty, "[BUTTON_OK]", BUTTONS_FOOTER)
         {
             // The font is expected to be a StashFont; any other type gives a null reference here.
             _richTextLayout.Font = (font as StashFont).mFonts[0]; 
